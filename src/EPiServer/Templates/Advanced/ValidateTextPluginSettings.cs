@@ -1,7 +1,6 @@
 using System.Data;
 using System.Web;
 using EPiServer.PlugIn;
-using EPiServer.Web;
 
 namespace EPiServer.Templates.Advanced
 {

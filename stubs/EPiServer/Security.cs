@@ -1,0 +1,8 @@
+// Stand-in for EPiServer CMS: access levels.
+namespace EPiServer.Security
+{
+    public enum AccessLevel
+    {
+        Administer
+    }
+}
