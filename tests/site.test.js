@@ -26,9 +26,12 @@ after(async () => {
     server.kill();
 });
 
-async function saveFrom(link, userName, password) {
+async function open(link) {
     await page.goto(site);
     await page.click('text=' + link);
+}
+
+async function saveAndReopen(userName, password) {
     await page.getByLabel('User name').fill(userName);
     await page.getByLabel('Password').fill(password);
     await Promise.all([page.waitForNavigation(), page.getByRole('button', { name: 'Save' }).click()]);
@@ -38,5 +41,13 @@ async function saveFrom(link, userName, password) {
 }
 
 test('the admin page stores the site-wide user name and password', async () => {
-    await saveFrom('ValidateTextAdmin', 'admin & "co"', 'p&ss"word');
+    await open('ValidateTextAdmin');
+    await saveAndReopen('admin & "co"', 'p&ss"word');
+});
+
+test('My Settings stores the editor\'s own user name and password', async () => {
+    await open('My Settings');
+    await page.getByText('ValidateTextUser').waitFor();
+    assert.strictEqual(await page.getByLabel('User name').inputValue(), '');
+    await saveAndReopen('editor', 'secret');
 });
