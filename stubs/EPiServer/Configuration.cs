@@ -3,21 +3,8 @@ namespace EPiServer.Configuration
 {
     public class Settings
     {
-        private static readonly Settings _instance = new Settings();
-
-        public static Settings Instance
-        {
-            get { return _instance; }
-        }
-
-        public string UIUrl
-        {
-            get { return "/ui/"; }
-        }
-
-        public string Version
-        {
-            get { return "EPiServer " + typeof(Settings).Assembly.GetName().Version; }
-        }
+        public static readonly Settings Instance = new Settings();
+        public readonly string UIUrl = "/ui/";
+        public readonly string Version = "EPiServer " + typeof(Settings).Assembly.GetName().Version;
     }
 }

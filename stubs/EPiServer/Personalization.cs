@@ -1,7 +1,5 @@
 // Stand-in for EPiServer CMS: the user's profile.
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Web;
 using System.Xml.Linq;
 
@@ -17,12 +15,12 @@ namespace EPiServer.Personalization
     public class EPiServerProfile
     {
         private readonly string _file;
-        private readonly Dictionary<string, object> _values;
+        private readonly XElement _values;
 
         private EPiServerProfile(string file)
         {
             _file = file;
-            _values = File.Exists(file) ? XElement.Load(file).Elements().ToDictionary(e => e.Name.LocalName, e => (object)e.Value) : new Dictionary<string, object>();
+            _values = File.Exists(file) ? XElement.Load(file) : new XElement("profile");
         }
 
         public static EPiServerProfile Current
@@ -32,13 +30,13 @@ namespace EPiServer.Personalization
 
         public object this[string name]
         {
-            get { return _values.ContainsKey(name) ? _values[name] : ""; }
-            set { _values[name] = value; }
+            get { return (string)_values.Element(name) ?? ""; }
+            set { _values.SetElementValue(name, value); }
         }
 
         public void Save()
         {
-            new XElement("profile", _values.Select(v => new XElement(v.Key, v.Value))).Save(_file);
+            _values.Save(_file);
         }
     }
 }

@@ -1,15 +1,13 @@
 <%-- Stand-in for EPiServer's My Settings page. --%>
 <%@ Page Language="C#" MasterPageFile="../MasterPages/EPiServerUI.Master" %>
 <%@ Import Namespace="System.Linq" %>
-<%@ Import Namespace="System.Reflection" %>
-<%@ Import Namespace="System.Web.Compilation" %>
 <%@ Import Namespace="EPiServer.PlugIn" %>
 <%@ Import Namespace="EPiServer.Personalization" %>
 <script runat="server">
     protected override void OnInit(EventArgs e)
     {
         base.OnInit(e);
-        foreach (Type type in BuildManager.GetReferencedAssemblies().Cast<Assembly>().SelectMany(a => a.GetTypes()))
+        foreach (Type type in AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes()))
             foreach (GuiPlugInAttribute plugIn in type.GetCustomAttributes(typeof(GuiPlugInAttribute), false))
                 if (plugIn.Area == PlugInArea.SidSettingsArea)
                 {
