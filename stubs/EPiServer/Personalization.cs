@@ -30,7 +30,7 @@ namespace EPiServer.Personalization
 
         public object this[string name]
         {
-            get { return (string)_values.Element(name) ?? ""; }
+            get { return (string)_values.Element(name); }
             set { _values.SetElementValue(name, value); }
         }
 

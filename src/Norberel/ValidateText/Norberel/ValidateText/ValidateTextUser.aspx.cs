@@ -15,8 +15,8 @@ namespace Norberel.ValidateText.Norberel.ValidateText
             if (IsPostBack)
                 return;
 
-            UserName.Text = data["ValidateTextUserName"].ToString();
-            Password.Text = data["ValidateTextPassword"].ToString();
+            UserName.Text = data["ValidateTextUserName"] as string;
+            Password.Text = data["ValidateTextPassword"] as string;
         }
 
         public void SaveSettings(string userName, EPiServerProfile data)
