@@ -28,7 +28,7 @@ namespace EPiServer.Templates.Advanced
             _configurationDataSet.Tables.Add(new DataTable());
 
             _configurationDataSet.Tables[0].Columns.Add(new DataColumn(ValidateTextUserNameColumnName, typeof(string)));
-            _configurationDataSet.Tables[0].Columns.Add(new DataColumn("ValidateTextPassword", typeof(string)));
+            _configurationDataSet.Tables[0].Columns.Add(new DataColumn(ValidateTextPasswordColumnName, typeof(string)));
         }
 
         public void SaveConfigurationSettings()
@@ -41,7 +41,7 @@ namespace EPiServer.Templates.Advanced
                 row[ValidateTextUserNameColumnName] = HttpUtility.HtmlEncode(ValidateTextUserName);
 
             if (ValidateTextPassword != null)
-                row["ValidateTextPassword"] = HttpUtility.HtmlEncode(ValidateTextPassword);
+                row[ValidateTextPasswordColumnName] = HttpUtility.HtmlEncode(ValidateTextPassword);
 
             _configurationDataSet.Tables[0].Rows.Add(row);
 
@@ -58,7 +58,7 @@ namespace EPiServer.Templates.Advanced
                 return;
 
             ValidateTextUserName = HttpUtility.HtmlDecode(_configurationDataSet.Tables[0].Rows[0][ValidateTextUserNameColumnName].ToString());
-            ValidateTextPassword = HttpUtility.HtmlDecode(_configurationDataSet.Tables[0].Rows[0]["ValidateTextPassword"].ToString());
+            ValidateTextPassword = HttpUtility.HtmlDecode(_configurationDataSet.Tables[0].Rows[0][ValidateTextPasswordColumnName].ToString());
         }
     }
 }
